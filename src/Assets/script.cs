@@ -48,7 +48,6 @@ public class remover2 : MonoBehaviour
     {
         Destroy(other.gameObject);
         score.a += 3;
-        return;
     }
 
     public virtual void Start()
@@ -82,7 +81,7 @@ public class score : MonoBehaviour
 
     public virtual void Update()
     {
-        GetComponent<GUIText>().text = (a).ToString();
+        GetComponent<GUIText>().text = a.ToString();
     }
 }
 
@@ -109,8 +108,6 @@ public class spawn : MonoBehaviour
 
             Instantiate(prefab, Camera.main.ScreenToWorldPoint(clickPosition), transform.rotation);
             score.a -= 1;
-
-            return;
         }
     }
 }
