@@ -47,7 +47,7 @@ public class remover2 : MonoBehaviour
     public virtual void OnTriggerEnter(Collider other)
     {
         Destroy(other.gameObject);
-        score.a += 3;
+        score.points += 3;
     }
 
     public virtual void Start()
@@ -67,11 +67,11 @@ public class score : MonoBehaviour
 {
 
     [System.NonSerialized]
-    public static int a;
+    public static int points;
 
     public virtual void Awake()
     {
-        a = 100;
+        points = 100;
     }
 
     public virtual void Start()
@@ -81,7 +81,7 @@ public class score : MonoBehaviour
 
     public virtual void Update()
     {
-        GetComponent<GUIText>().text = a.ToString();
+        GetComponent<GUIText>().text = points.ToString();
     }
 }
 
@@ -107,7 +107,7 @@ public class spawn : MonoBehaviour
             clickPosition.y = 320;
 
             Instantiate(prefab, Camera.main.ScreenToWorldPoint(clickPosition), transform.rotation);
-            score.a -= 1;
+            score.points -= 1;
         }
     }
 }
